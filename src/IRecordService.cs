@@ -1,0 +1,16 @@
+using DORDEBEX_Core;
+
+namespace DrariLio
+{
+    /// <summary>
+    /// Groups the two record services so callers reach both through one dependency.
+    /// </summary>
+    public interface IRecordService: IDependency
+    {
+        public ILocationStatusChangeRecordSetvice LocationStatusChangeRecordSetvice { get; }
+
+        public IStockQuantityChangeRecordService StockQuantityChangeRecordService { get; }
+
+
+    }
+}
