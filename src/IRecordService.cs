@@ -13,4 +13,11 @@ namespace DrariLio
 
 
     }
+
+    public class RecordService : IRecordService
+    {
+        public ILocationStatusChangeRecordSetvice LocationStatusChangeRecordSetvice { get; } = new LocationStatusChangeRecordSetvice();
+
+        public IStockQuantityChangeRecordService StockQuantityChangeRecordService { get; } = new StockQuantityChangeRecordService();
+    }
 }

@@ -15,6 +15,12 @@ namespace DrariLio
         /// Takes quantities as decimal, so fractional stock amounts are recorded without rounding;
         /// one task number covers all given details.
         /// </summary>
-        void AddStockChangeRecord(Dt_StockInfo stockInfo,List<Dt_StockInfoDetail> stockInfoDetails,decimal beforeQuantity,decimal totalQuantity,StockChangeType changeType,int taskNum);
+        void AddStockChangeRecord(Dt_StockInfo stockInfo,List<Dt_StockInfoDetail> stockInfoDetails,decimal beforeQuantity,decimal totalQuantity,StockChangeType changeType,int taskNum)
+            => stockInfoDetails.ForEach(x => Repository.Add(new(stockInfo.Id, x.MaterielCode, x.StockQuantity, beforeQuantity, totalQuantity, changeType, taskNum)));
+    }
+
+    public class StockQuantityChangeRecordService : IStockQuantityChangeRecordService
+    {
+        public IStockQuantityChangeRecordRepository Repository { get; } = new StockQuantityChangeRecordRepository();
     }
 }
